@@ -1,0 +1,26 @@
+namespace Microsoft.Isa.Interop {
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Hidden in the type library. The default member is Name, so the object's default value is its
+    /// name.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("02457D6D-4D09-48D0-A7DB-D16922C13513")]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComSourceInterfacesAttribute("Microsoft.Isa.Interop.IFPCPersistSink\0\0")]
+    [DefaultMemberAttribute("Name")]
+    public class FPCCrossArrayClass : IFPCCrossArray, FPCCrossArray, IFPCPersistSink_Event {
+        
+        /// <summary>
+        /// Reloads this object's state from stored configuration, discarding unsaved edits.
+        /// </summary>
+        [DispId(100)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+    }
+}

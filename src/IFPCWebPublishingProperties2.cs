@@ -1,0 +1,70 @@
+namespace Microsoft.Isa.Interop
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// The GUID and the dual, dispatchable flags must match the registered type library. Both the
+    /// 64-bit and 32-bit copies must stay identical, because they bind to the same COM interface.
+    /// </summary>
+    [ComImport, Guid("9AA67424-3527-4137-A08C-3604F5997425"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IFPCWebPublishingProperties2 : IFPCWebPublishingProperties
+    {
+        /// <summary>
+        /// Members repeat the base interface's members because COM interop builds the vtable only
+        /// from members declared here. Their order must match the native vtable slot for slot, and
+        /// reordering calls the wrong method. Each DispId must match the type library's; IDs 9 to
+        /// 11 are skipped.
+        /// </summary>
+        [DispId(1)]
+        string WebSite { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        FpcPublishedServerType PublishedServerType { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] [param: In] set; }
+        [DispId(3)]
+        int HTTPRedirectPort { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] [param: In] set; }
+        [DispId(4)]
+        int SSLRedirectPort { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] [param: In] set; }
+        [DispId(5)]
+        int FTPRedirectPort { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [param: In] set; }
+        [DispId(6)]
+        FpcSSLRequireSecureChannelMode SSLRequireSecureChannel { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] [param: In] set; }
+        [DispId(7)]
+        FPCCertificate SSLClientCertificate { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(8)]
+        bool SendOriginalHostHeader { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [param: In] set; }
+        [DispId(12)]
+        bool TranslateLinks { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] [param: In] set; }
+        [DispId(13)]
+        bool DelegateBasicCredentials { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] [param: In] set; }
+        [DispId(14)]
+        bool AllPublicNames { [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] [param: In] set; }
+        /// <summary>
+        /// These three collection and reference properties have no setter. Change their contents
+        /// through the returned object.
+        /// </summary>
+        [DispId(15)]
+        FPCPublicNames PublicNames { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x10)]
+        FPCPathMappings PathMappings { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x11)]
+        FPCRef WebListenerUsed { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        /// <summary>
+        /// The listener is assigned by name here, while WebListenerUsed only reads it back as a
+        /// reference.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)]
+        void SetWebListener([In, MarshalAs(UnmanagedType.BStr)] string WebListenerName);
+        [DispId(0x13)]
+        bool UseFirewallIPAsSource { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)] [param: In] set; }
+        /// <summary>
+        /// Decimal 20 is the same as 0x14, so the sequence continues unbroken after 0x13.
+        /// </summary>
+        [DispId(20)]
+        FPCRefs UserSets { [MethodImpl(MethodImplOptions.InternalCall), DispId(20)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x15)]
+        bool PassOptionsRequestsToServer { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15)] [param: In] set; }
+        [DispId(0x16)]
+        bool SendAcceptEncodingHeader { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16)] [param: In] set; }
+    }
+}
