@@ -4,6 +4,12 @@ namespace Microsoft.Isa.Interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(FPCArrayClass))]
+    [Guid("E603489F-FA78-41CA-ADFE-EDC572C944DE")]
+    public interface FPCArray : IFPCArray, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// The runtime builds an instance of this type by creating the COM class with this Guid, so the
     /// Guid must stay as it is. With ClassInterfaceType.None no class interface is generated, and
@@ -1147,5 +1153,7 @@ namespace Microsoft.Isa.Interop
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern  FPCActivityStatistics GetActivityStatistics([In] FpcActivityStatisticsPeriodType PeriodType, [In] System.DateTime PeriodStart, [In] System.DateTime PeriodEnd);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

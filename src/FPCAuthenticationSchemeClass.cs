@@ -3,6 +3,12 @@ namespace Microsoft.Isa.Interop
   using System.Reflection;
   using System.Runtime.InteropServices;
 
+  [ComImport, CoClass(typeof(FPCAuthenticationSchemeClass))]
+  [Guid("AEEFB092-E8DF-41BA-A2C6-34EEB16A810C")]
+  public interface FPCAuthenticationScheme : IFPCAuthenticationScheme, IFPCPersistSink_Event
+  {
+  }
+
   /// <summary>
   /// COM coclass wrapper; every member is extern and dispatched through the runtime callable
   /// wrapper, so bodies never run in managed code and each DispId must match the type library
@@ -85,5 +91,7 @@ namespace Microsoft.Isa.Interop
     [DispId(117)]
     [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     public virtual extern void ImportAsNew([In, MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In, Optional, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In, Optional, DefaultParameterValue(false)] bool CleanCollections, [In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [In, Optional, DefaultParameterValue(true)] bool fReloadConfiguration, [Optional, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
+
+    public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
   }
 }

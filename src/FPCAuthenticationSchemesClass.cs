@@ -4,6 +4,12 @@ namespace Microsoft.Isa.Interop
   using System.Reflection;
   using System.Runtime.InteropServices;
 
+  [ComImport, CoClass(typeof(FPCAuthenticationSchemesClass))]
+  [Guid("2301B6DF-117F-4B57-939F-2B4E6F5E4620")]
+  public interface FPCAuthenticationSchemes : IFPCAuthenticationSchemes, IFPCPersistSink_Event
+  {
+  }
+
   /// <summary>
   /// Collection wrapper; DefaultMember Item makes Item the indexer-like default for late-bound
   /// clients.
@@ -99,5 +105,7 @@ namespace Microsoft.Isa.Interop
     /// </summary>
     [DispId(103)]
     public virtual extern void Remove([MarshalAs(UnmanagedType.Struct)] object v);
+
+    public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
   }
 }

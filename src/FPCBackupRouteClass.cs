@@ -3,6 +3,12 @@ namespace Microsoft.Isa.Interop
   using System.Reflection;
   using System.Runtime.InteropServices;
 
+  [ComImport, CoClass(typeof(FPCBackupRouteClass))]
+  [Guid("B4EEFD64-37AB-453A-B487-E64341ECEA02")]
+  public interface FPCBackupRoute : IFPCBackupRoute
+  {
+  }
+
   /// <summary>
   /// Has no persist-sink event source and no import or export members, unlike the other wrappers
   /// here.

@@ -2,6 +2,12 @@ namespace Microsoft.Isa.Interop
 {
   using System.Runtime.InteropServices;
 
+  [ComImport, CoClass(typeof(FPCCACertificateClass))]
+  [Guid("A0CC6D96-4913-40FB-911A-8C58512FDA6F")]
+  public interface FPCCACertificate : IFPCCACertificate, IFPCPersistSink_Event
+  {
+  }
+
   /// <summary>
   /// CA certificate wrapper with the same persistence and event members as the authentication
   /// scheme wrapper; the DispIds must match the type library.
@@ -74,5 +80,7 @@ namespace Microsoft.Isa.Interop
     [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(117)]
     public virtual extern void ImportAsNew([In, MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In, Optional, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In, Optional, DefaultParameterValue(false)] bool CleanCollections, [In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [In, Optional, DefaultParameterValue(true)] bool fReloadConfiguration, [Optional, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
+
+    public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
   }
 }

@@ -5,6 +5,12 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Isa.Interop
 {
+  [ComImport, CoClass(typeof(FPCFirewallChainingClass))]
+  [Guid("3A76817B-8600-4340-AE5A-5875CDE005DD")]
+  public interface FPCFirewallChaining : IFPCFirewallChaining, IFPCPersistSink_Event
+  {
+  }
+
   /// <summary>
   /// ComImport with ClassInterfaceType.None means no class interface is generated. Every member is
   /// reached through the implemented interfaces, and each extern call is forwarded by the runtime
@@ -125,6 +131,14 @@ namespace Microsoft.Isa.Interop
     [DispId(117)]
     [TypeLibFunc((short) 64)]
     public virtual extern void ImportAsNew([MarshalAs(UnmanagedType.IUnknown), In] object pDocument, [In] int OptionalData, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("0")] string EncryptionPassword, [In, Optional, DefaultParameterValue(false)] bool CleanCollections, [In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [Optional, In, DefaultParameterValue(true)] bool fReloadConfiguration, [MarshalAs(UnmanagedType.BStr), Out, Optional, DefaultParameterValue("0")] out string pbstrNewItemKey);
+
+    public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
+  }
+
+  [ComImport, CoClass(typeof(FPCFirewallClientConfigClass))]
+  [Guid("8BA7D18E-695D-4661-A146-B41E30C37E08")]
+  public interface FPCFirewallClientConfig : IFPCFirewallClientConfig, IFPCPersistSink_Event
+  {
   }
 
   /// <summary>
@@ -192,6 +206,14 @@ namespace Microsoft.Isa.Interop
     [DispId(117)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void ImportAsNew([MarshalAs(UnmanagedType.IUnknown), In] object pDocument, [In] int OptionalData, [Optional, In, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("0")] string EncryptionPassword, [Optional, DefaultParameterValue(false), In] bool CleanCollections, [DefaultParameterValue(false), Optional, In] bool fResetRequiredServices, [DefaultParameterValue(true), In, Optional] bool fReloadConfiguration, [Out, DefaultParameterValue("0"), Optional, MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
+
+    public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
+  }
+
+  [ComImport, CoClass(typeof(FPCFormsBasedAuthenticationPropertiesClass))]
+  [Guid("20146628-AE71-4333-ACD2-D5AA3198A8D6")]
+  public interface FPCFormsBasedAuthenticationProperties : IFPCFormsBasedAuthenticationProperties
+  {
   }
 
   /// <summary>
@@ -212,6 +234,12 @@ namespace Microsoft.Isa.Interop
     public virtual extern void Refresh();
   }
 
+  [ComImport, CoClass(typeof(FPCHTTPCacheConfigurationClass))]
+  [Guid("EC5F0818-BD31-4DC5-9AA9-8759DDC9F99E")]
+  public interface FPCHTTPCacheConfiguration : IFPCHTTPCacheConfiguration
+  {
+  }
+
   /// <summary>
   /// Like the forms login class, it exposes only Refresh and Save. The DispIds 100 and 101 match
   /// the other classes.
@@ -228,6 +256,12 @@ namespace Microsoft.Isa.Interop
     [DispId(101)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void Save([Optional, DefaultParameterValue(false)] [In] bool fResetRequiredServices, [Optional, DefaultParameterValue(true)] [In] bool fReloadConfiguration);
+  }
+
+  [ComImport, CoClass(typeof(FPCHTTPCompressionConfigurationClass))]
+  [Guid("465AD72D-883F-4374-9617-928DC4259DEC")]
+  public interface FPCHTTPCompressionConfiguration : IFPCHTTPCompressionConfiguration, IFPCPersistSink_Event
+  {
   }
 
   /// <summary>
@@ -294,6 +328,14 @@ namespace Microsoft.Isa.Interop
     [TypeLibFunc((short) 64)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void ImportAsNew([MarshalAs(UnmanagedType.IUnknown), In] object pDocument, [In] int OptionalData, [In, Optional, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("0")] string EncryptionPassword, [DefaultParameterValue(false), In, Optional] bool CleanCollections, [Optional, In, DefaultParameterValue(false)] bool fResetRequiredServices, [DefaultParameterValue(true), In, Optional] bool fReloadConfiguration, [DefaultParameterValue("0"), Out, Optional, MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
+
+    public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
+  }
+
+  [ComImport, CoClass(typeof(FPCHTTPHeadersClass))]
+  [Guid("43B73564-FC53-496A-8918-59FB6F8D7926")]
+  public interface FPCHTTPHeaders : IFPCHTTPHeaders
+  {
   }
 
   /// <summary>

@@ -4,6 +4,13 @@ namespace Microsoft.Isa.Interop {
     using System.Runtime.InteropServices;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCContentTypeSetsClass))]
+    [GuidAttribute("64B99ABE-00A2-4F50-8BDD-86D7789AC4A1")]
+    public interface FPCContentTypeSets : IFPCContentTypeSets, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper; the runtime creates and forwards calls to the native object, so members
     /// here carry no body and their attributes must match the type library exactly. Events come
@@ -135,5 +142,7 @@ namespace Microsoft.Isa.Interop {
         [DispId(103)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Remove([MarshalAs(UnmanagedType.Struct)] object v);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

@@ -3,6 +3,13 @@ namespace Microsoft.Isa.Interop {
     using System.Runtime.InteropServices;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCCredentialsClass))]
+    [GuidAttribute("FA4BB7AF-2B1D-4E0F-8E42-09D81BDAFD34")]
+    public interface FPCCredentials : IFPCCredentials
+    {
+    }
+
     /// <summary>
     /// Has no event source, unlike the other wrappers here. It exposes an internal interface
     /// alongside the public one.

@@ -4,6 +4,13 @@ namespace Microsoft.Isa.Interop {
     using System.Runtime.InteropServices;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCCrossArrayClass))]
+    [GuidAttribute("02457D6D-4D09-48D0-A7DB-D16922C13513")]
+    public interface FPCCrossArray : IFPCCrossArray, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// Hidden in the type library. The default member is Name, so the object's default value is its
     /// name.
@@ -22,5 +29,7 @@ namespace Microsoft.Isa.Interop {
         [DispId(100)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Refresh();
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

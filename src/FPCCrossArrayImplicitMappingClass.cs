@@ -4,6 +4,13 @@ namespace Microsoft.Isa.Interop {
     using System.Runtime.InteropServices;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCCrossArrayImplicitMappingClass))]
+    [GuidAttribute("425E2655-2FA8-4B9E-BC1B-9B55BF46DB81")]
+    public interface FPCCrossArrayImplicitMapping : IFPCCrossArrayImplicitMapping, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// Hidden mapping object raising the persist-sink events; its default member is Name rather
     /// than an indexer.
@@ -23,5 +30,7 @@ namespace Microsoft.Isa.Interop {
         [DispId(100)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Refresh();
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

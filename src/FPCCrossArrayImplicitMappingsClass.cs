@@ -4,6 +4,13 @@ namespace Microsoft.Isa.Interop {
     using System.Runtime.InteropServices;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCCrossArrayImplicitMappingsClass))]
+    [GuidAttribute("6D4754A6-480B-4194-8F0E-C8663F0DEC73")]
+    public interface FPCCrossArrayImplicitMappings : IFPCCrossArrayImplicitMappings, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// Read-oriented collection; no Add or Remove is declared here, so mappings are reached only
     /// through Item and enumeration.
@@ -38,5 +45,7 @@ namespace Microsoft.Isa.Interop {
             "ustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

@@ -4,6 +4,13 @@ namespace Microsoft.Isa.Interop {
     using System.Runtime.InteropServices;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCCrossArraySettingsClass))]
+    [GuidAttribute("F39FB115-3F0E-4937-A9BE-5331052BF754")]
+    public interface FPCCrossArraySettings : IFPCCrossArraySettings, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// Hidden collection of cross-array objects with an Item default member and enumeration
     /// support. It declares no Add or Remove, so its contents cannot be changed through this
@@ -39,5 +46,7 @@ namespace Microsoft.Isa.Interop {
             "ustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

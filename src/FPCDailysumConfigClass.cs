@@ -3,6 +3,13 @@ namespace Microsoft.Isa.Interop {
     using System.Runtime.InteropServices;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCDailysumConfigClass))]
+    [GuidAttribute("47E57D40-8169-46CA-B9AF-D174137CE1A7")]
+    public interface FPCDailysumConfig : IFPCLogSummaryConfiguration, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// Wraps the daily log summary configuration. It exposes the same persist, import and export
     /// members as the collection wrappers, plus SetDirectory.
@@ -96,5 +103,7 @@ namespace Microsoft.Isa.Interop {
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetDirectory([In] FpcLogFileDirectoryType Type, [In] [MarshalAs(UnmanagedType.BStr)] string dirName);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

@@ -3,6 +3,12 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace Microsoft.Isa.Interop
 {
+	[ComImport, CoClass(typeof(FPCLdapServerClass))]
+	[Guid("1FC66874-73E9-4D15-8671-B4B8BDA0DA5B")]
+	public interface FPCLdapServer : IFPCLdapServer, IFPCPersistSink_Event
+	{
+	}
+
 	/// <summary>
 	/// COM creates the object from this Guid. The double-null-terminated string names
 	/// IFPCPersistSink as the event source, which IFPCPersistSink_Event exposes as .NET events.
@@ -65,5 +71,7 @@ namespace Microsoft.Isa.Interop
 
 		[DispId(117), TypeLibFunc(64)]
 		public virtual extern void ImportAsNew([In] [MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In] [Optional] [DefaultParameterValue(false)] bool CleanCollections, [In] [Optional] [DefaultParameterValue(false)] bool fResetRequiredServices, [In] [Optional] [DefaultParameterValue(true)] bool fReloadConfiguration, [Optional] [MarshalAs(UnmanagedType.BStr)] [Out] [DefaultParameterValue("0")] out string pbstrNewItemKey);
+
+		public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
 	}
 }

@@ -4,6 +4,12 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace Microsoft.Isa.Interop
 {
+	[ComImport, CoClass(typeof(FPCLdapServersSetClass))]
+	[Guid("F585E90D-4E78-485D-B398-C717F1BE5A5E")]
+	public interface FPCLdapServersSet : IFPCLdapServersSet, IFPCPersistSink_Event
+	{
+	}
+
 	/// <summary>
 	/// The event wiring is the same as on a single server. IEnumerable lets foreach walk the
 	/// servers in this set.
@@ -89,5 +95,7 @@ namespace Microsoft.Isa.Interop
 
 		[DispId(3)]
 		public virtual extern void MoveDown(int Index);
+
+		public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
 	}
 }

@@ -4,6 +4,12 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 namespace Microsoft.Isa.Interop
 {
+	[ComImport, CoClass(typeof(FPCLdapServersSetsClass))]
+	[Guid("8609AD06-B8AF-4447-9172-1C8EA7DB5FB6")]
+	public interface FPCLdapServersSets : IFPCLdapServersSets, IFPCPersistSink_Event
+	{
+	}
+
 	/// <summary>
 	/// Here Item is the default member, matching its DispId 0, so late-bound indexing on the
 	/// collection of sets reaches Item directly.
@@ -87,5 +93,7 @@ namespace Microsoft.Isa.Interop
 		/// </summary>
 		[DispId(103)]
 		public virtual extern void Remove([MarshalAs(UnmanagedType.Struct)] object v);
+
+		public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
 	}
 }

@@ -4,6 +4,13 @@ namespace Microsoft.Isa.Interop {
     using System;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCProtocolDefinitionsClass))]
+    [GuidAttribute("9C406870-6B99-4DCE-88DA-6717EA16BBC4")]
+    public interface FPCProtocolDefinitions : IFPCProtocolDefinitions, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper; every member is an extern forwarded to the COM object, so parameter
     /// order, types and DispIds must match its type library exactly or late-bound calls reach the
@@ -131,5 +138,7 @@ namespace Microsoft.Isa.Interop {
         [System.Runtime.InteropServices.DispIdAttribute(102)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern FPCProtocolDefinition Add([MarshalAs(UnmanagedType.BStr)] string ProtocolName, [In()] [MarshalAs(UnmanagedType.BStr)] string ProtocolGuid = "", [In()] int catagory = 1);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

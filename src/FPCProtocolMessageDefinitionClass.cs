@@ -4,6 +4,13 @@ namespace Microsoft.Isa.Interop {
     using System;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCProtocolMessageDefinitionClass))]
+    [GuidAttribute("C34FC27F-5657-4BFC-B095-A9679BBB4279")]
+    public interface FPCProtocolMessageDefinition : IFPCProtocolMessageDefinition, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for one message definition that is also a collection of parameters;
     /// members must keep the type library's order, types and DispIds.
@@ -124,5 +131,7 @@ namespace Microsoft.Isa.Interop {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(103)]
         public virtual extern void Remove([In()] [MarshalAs(UnmanagedType.Struct)] object IndexOrName, [In()] [MarshalAs(UnmanagedType.BStr)] string Value = "0");
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

@@ -2,6 +2,13 @@ namespace Microsoft.Isa.Interop {
     using System.Runtime.InteropServices;
     
     
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FPCProtocolMessageDefinitionParameterClass))]
+    [GuidAttribute("592A060F-F0B0-404B-B40C-4CE14F7BDCDF")]
+    public interface FPCProtocolMessageDefinitionParameter : IFPCProtocolMessageDefinitionParameter, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper for a single message parameter; unlike the two collection classes it has
     /// no Item, Add, Remove or enumerator, and its default member is Value.
@@ -89,5 +96,7 @@ namespace Microsoft.Isa.Interop {
         [System.Runtime.InteropServices.DispIdAttribute(117)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         public virtual extern void ImportAsNew([In()] [MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In()] int OptionalData, [In(), Optional(), DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In(), Optional(), DefaultParameterValue(false)] bool CleanCollections, [In(), Optional(), DefaultParameterValue(false)] bool fResetRequiredServices, [In(), Optional(), DefaultParameterValue(true)] bool fReloadConfiguration, [MarshalAs(UnmanagedType.BStr), Optional(), DefaultParameterValue("0")] out string pbstrNewItemKey);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

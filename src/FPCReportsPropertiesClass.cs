@@ -7,6 +7,12 @@ namespace Microsoft.Isa.Interop
     using System.Security;
 
 
+    [ComImport, CoClass(typeof(FPCReportsPropertiesClass))]
+    [Guid("EAB282A7-E514-4C3B-A3C5-D7AECF517207")]
+    public interface FPCReportsProperties : IFPCReportsProperties, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// Calls on this class go to the COM object registered under this GUID, and each extern member
     /// has no managed body. ClassInterfaceType.None means no class interface is generated, so COM
@@ -190,5 +196,7 @@ namespace Microsoft.Isa.Interop
         /// is reachable only through an IFPCReportsProperties2 reference.
         /// </summary>
         extern int IFPCReportsProperties2.KeepOldReportsPerPeriodType { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

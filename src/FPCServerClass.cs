@@ -2,6 +2,12 @@
 
 namespace Microsoft.Isa.Interop
 {
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.CoClass(typeof(FPCServerClass))]
+    [System.Runtime.InteropServices.Guid("4D3A4401-8CB6-47D7-85DC-AC12C804D604")]
+    public interface FPCServer : IFPCServer, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// Because of ComImport with this Guid, the runtime creates the object through COM under that
     /// class identifier, and every extern member here is a forwarding slot with no managed body.
@@ -1336,6 +1342,8 @@ namespace Microsoft.Isa.Interop
         public virtual extern void SetPrimaryDNSSuffix([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DNSsuffix);
         
         public virtual extern void PopulateArrayStaticRoutes();
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }
 #pragma warning restore 1591

@@ -7,6 +7,12 @@ namespace Microsoft.Isa.Interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(FPCPathMappingClass))]
+    [Guid("A427A436-A44E-4088-BE8F-B02281FFA24B")]
+    public interface FPCPathMapping : IFPCPathMapping
+    {
+    }
+
     /// <summary>
     /// A single internal-to-external path mapping. DefaultMember makes InternalPath the default
     /// property for late-bound access.
@@ -18,6 +24,12 @@ namespace Microsoft.Isa.Interop
         public virtual extern void Refresh();
         [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Save([Optional, DefaultParameterValue(false), In] bool fResetRequiredServices, [Optional, DefaultParameterValue(true), In] bool fReloadConfiguration);
+    }
+
+    [ComImport, CoClass(typeof(FPCPathMappingsClass))]
+    [Guid("F7ABF58C-B2C7-4634-846E-8079C021962E")]
+    public interface FPCPathMappings : IFPCPathMappings
+    {
     }
 
     /// <summary>

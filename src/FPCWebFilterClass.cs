@@ -4,6 +4,12 @@ namespace Microsoft.Isa.Interop
     using System.Reflection;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(FPCWebFilterClass))]
+    [Guid("BAF5AE2D-1B1A-4991-908A-A374F9537779")]
+    public interface FPCWebFilter : IFPCWebFilter, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper; every member is extern and is carried out by the COM object, so the
     /// shown code holds no logic. ClassInterface((short) 0) is ClassInterfaceType.None, so callers
@@ -156,5 +162,7 @@ namespace Microsoft.Isa.Interop
             [param: In]
             set;
         }
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

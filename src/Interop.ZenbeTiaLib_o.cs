@@ -5,6 +5,12 @@ namespace Microsoft.Isa.Interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(FPCOutboundHTTPSInspectionConfigurationClass))]
+    [Guid("B9BBAE14-8957-4F6D-B3FA-356638E18E05")]
+    public interface FPCOutboundHTTPSInspectionConfiguration : IFPCOutboundHTTPSInspectionConfiguration, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// COM class wrapper for the outbound HTTPS inspection settings. Every member is an extern
     /// forwarded by the runtime to the COM object, so member order, DispIds and marshaling
@@ -85,6 +91,14 @@ namespace Microsoft.Isa.Interop
         /// </summary>
         [DispId(0x6f), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void WaitForChanges([In] uint hEvent);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
+    }
+
+    [ComImport, CoClass(typeof(FPCPersistClass))]
+    [Guid("7157D173-808C-44FF-BA13-76E19CF68897")]
+    public interface FPCPersist : IFPCPersist, IFPCPersistSink_Event
+    {
     }
 
     /// <summary>
@@ -125,5 +139,7 @@ namespace Microsoft.Isa.Interop
         /// </summary>
         [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Save([Optional, DefaultParameterValue(false), In] bool fResetRequiredServices, [Optional, DefaultParameterValue(true), In] bool fReloadConfiguration);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

@@ -7,6 +7,12 @@ namespace Microsoft.Isa.Interop
     using System.Runtime.InteropServices;
 #pragma warning disable CS1591
 
+	[ComImport, CoClass(typeof(FPCUpdateCenterClass))]
+	[Guid("95578915-BC2F-4951-9A4A-52E877FFF180")]
+	public interface FPCUpdateCenter : IFPCUpdateCenter, IFPCPersistSink_Event
+	{
+	}
+
 	/// <summary>
 	/// ComImport with ClassInterfaceType.None means no class interface is generated. Every call is
 	/// routed through the listed interfaces to the COM object, so these extern members have no
@@ -101,6 +107,14 @@ namespace Microsoft.Isa.Interop
 		[DispId(8)]
 		
 		public virtual extern void CheckForUpdates();
+
+		public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
+	}
+
+	[ComImport, CoClass(typeof(FPCURLSetsClass))]
+	[Guid("D6C38DA0-C96C-4894-8C6C-6A2EA0121BE2")]
+	public interface FPCURLSets : IFPCURLSets, IFPCPersistSink_Event
+	{
 	}
 
 	[Guid("D6C38DA0-C96C-4894-8C6C-6A2EA0121BE2")]
@@ -211,6 +225,14 @@ namespace Microsoft.Isa.Interop
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		
 		public virtual extern IEnumerator GetEnumerator();
+
+		public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
+	}
+
+	[ComImport, CoClass(typeof(FPCURLSetClass))]
+	[Guid("AA2E238A-0B11-4EF8-9257-DA4864F87A5A")]
+	public interface FPCURLSet : IFPCURLSet, IFPCPersistSink_Event
+	{
 	}
 
 	[Guid("AA2E238A-0B11-4EF8-9257-DA4864F87A5A")]
@@ -320,6 +342,8 @@ namespace Microsoft.Isa.Interop
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		
 		public virtual extern void GetInternalData([In] uint pArrData, [In][Out] ref int pSize);
+
+		public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
 	}
 #pragma warning restore CS1591
 }

@@ -4,6 +4,12 @@ namespace Microsoft.Isa.Interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(FPCVpnNetworkConfigurationClass))]
+    [Guid("C34A5CA1-48AF-45F5-8999-DA00BFA9A9F8")]
+    public interface FPCVpnNetworkConfiguration : IFPCVpnNetworkConfiguration
+    {
+    }
+
     /// <summary>
     /// ClassInterface value 0 is ClassInterfaceType.None, so no class interface is generated and
     /// calls bind only through the implemented interfaces. The Guid is the CLSID used by "new" to
@@ -42,6 +48,12 @@ namespace Microsoft.Isa.Interop
         public virtual extern void SetAssignedServer([In, MarshalAs(UnmanagedType.BStr)] string bstrServerName);
     }
 
+    [ComImport, CoClass(typeof(FPCVpnNetworkIPSecSettingsClass))]
+    [Guid("996662E3-73D5-4F98-A1A8-E30C98BBD6DF")]
+    public interface FPCVpnNetworkIPSecSettings : IFPCVpnNetworkIPSecSettings
+    {
+    }
+
     [Guid("996662E3-73D5-4F98-A1A8-E30C98BBD6DF"), ClassInterface((short) 0), ComImport]
     public class FPCVpnNetworkIPSecSettingsClass : IFPCVpnNetworkIPSecSettings, FPCVpnNetworkIPSecSettings
     {
@@ -49,6 +61,12 @@ namespace Microsoft.Isa.Interop
         public virtual extern void Save([In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [In, Optional, DefaultParameterValue(true)] bool fReloadConfiguration);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(100)]
         public virtual extern void Refresh();
+    }
+
+    [ComImport, CoClass(typeof(FPCVpnNetworkL2tpPptpSettingsClass))]
+    [Guid("A3AB77E9-40D3-4900-B208-70CB901E92BA")]
+    public interface FPCVpnNetworkL2tpPptpSettings : IFPCVpnNetworkL2tpPptpSettings
+    {
     }
 
     [Guid("A3AB77E9-40D3-4900-B208-70CB901E92BA"), ClassInterface((short) 0), ComImport]
@@ -60,6 +78,12 @@ namespace Microsoft.Isa.Interop
         public virtual extern void Refresh();
     }
 
+    [ComImport, CoClass(typeof(FPCVpnPPPSettingsClass))]
+    [Guid("3F00825E-F6C2-4382-A16A-63C95DC60DCB")]
+    public interface FPCVpnPPPSettings : IFPCVpnPPPSettings
+    {
+    }
+
     [ClassInterface((short) 0), Guid("3F00825E-F6C2-4382-A16A-63C95DC60DCB"), ComImport]
     public class FPCVpnPPPSettingsClass : IFPCVpnPPPSettings, FPCVpnPPPSettings
     {
@@ -69,6 +93,12 @@ namespace Microsoft.Isa.Interop
         public virtual extern void Refresh();
     }
 
+    [ComImport, CoClass(typeof(FPCVpnQuarantineSettingsClass))]
+    [Guid("CBFE36D3-0B41-43C3-ABAC-36175170D6F0")]
+    public interface FPCVpnQuarantineSettings : IFPCVpnQuarantineSettings
+    {
+    }
+
     [ClassInterface((short) 0), Guid("CBFE36D3-0B41-43C3-ABAC-36175170D6F0"), ComImport]
     public class FPCVpnQuarantineSettingsClass : IFPCVpnQuarantineSettings, FPCVpnQuarantineSettings
     {
@@ -76,6 +106,12 @@ namespace Microsoft.Isa.Interop
         public virtual extern void Save([In, DefaultParameterValue(false), Optional] bool fResetRequiredServices, [Optional, In, DefaultParameterValue(true)] bool fReloadConfiguration);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(100)]
         public virtual extern void Refresh();
+    }
+
+    [ComImport, CoClass(typeof(FPCWebBrowserClientConfigClass))]
+    [Guid("2C34BE14-AE6D-4418-9F73-5BA8CF704F03")]
+    public interface FPCWebBrowserClientConfig : IFPCWebBrowserClientConfig, IFPCPersistSink_Event
+    {
     }
 
     /// <summary>
@@ -159,5 +195,7 @@ namespace Microsoft.Isa.Interop
         /// </summary>
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetBrowserConfigScript([In] FpcBrowserConfigScriptFlag Flag, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string Script);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

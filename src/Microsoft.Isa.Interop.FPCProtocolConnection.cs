@@ -4,6 +4,12 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Isa.Interop
 {
+    [ComImport, CoClass(typeof(FPCProtocolConnectionClass))]
+    [Guid("E97F2C3C-4697-4E60-80E0-E498FE963981")]
+    public interface FPCProtocolConnection : IFPCProtocolConnection
+    {
+    }
+
     /// <summary>
     /// COM class whose members all run in the native object. The explicit IFPCProtocolConnection2
     /// members below share those native methods, so both views act on the same connection.

@@ -6,6 +6,12 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Isa.Interop
 {
+    [ComImport, CoClass(typeof(FPCProtocolConnectionsClass))]
+    [Guid("7099ABF8-9C2B-46C4-8D5B-45F09D5A7E86")]
+    public interface FPCProtocolConnections : IFPCProtocolConnections
+    {
+    }
+
     /// <summary>
     /// DefaultMember("Item") lets late-bound and VB callers index the collection directly, so
     /// conn(0) maps to Item(0).

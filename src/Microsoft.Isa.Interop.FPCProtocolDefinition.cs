@@ -5,6 +5,12 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Isa.Interop
 {
+    [ComImport, CoClass(typeof(FPCProtocolDefinitionClass))]
+    [Guid("CF28E928-B21A-4452-8918-D4102209CC1C")]
+    public interface FPCProtocolDefinition : IFPCProtocolDefinition, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// ComSourceInterfaces makes this object raise IFPCPersistSink events. The trailing double null
     /// terminates the list of source interfaces.
@@ -69,5 +75,7 @@ namespace Microsoft.Isa.Interop
         /// </summary>
         [DispId(0x75), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ImportAsNew([In, MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In, Optional, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("0")] string EncryptionPassword, [Optional, In, DefaultParameterValue(false)] bool CleanCollections, [In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [Optional, In, DefaultParameterValue(true)] bool fReloadConfiguration, [MarshalAs(UnmanagedType.BStr), DefaultParameterValue("0"), Out, Optional] out string pbstrNewItemKey);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

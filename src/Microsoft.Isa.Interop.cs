@@ -6,6 +6,12 @@ namespace Microsoft.Isa.Interop
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(FPCStaticRouteClass))]
+    [Guid("03770E03-7470-4635-A929-F9BCEC070A05")]
+    public interface FPCStaticRoute : IFPCStaticRoute
+    {
+    }
+
     /// <summary>
     /// ComImport with empty extern bodies means every call is dispatched by the runtime to the COM
     /// object registered under this GUID. The class cannot be created unless that server is
@@ -134,6 +140,12 @@ namespace Microsoft.Isa.Interop
             MethodCodeType=MethodCodeType.Runtime), DispId(6)
         ]
         public virtual extern void Remove();
+    }
+
+    [ComImport, CoClass(typeof(FPCStaticRoutesClass))]
+    [Guid("4D94075F-151E-4872-AB24-FE420AD756A5")]
+    public interface FPCStaticRoutes : IFPCStaticRoutes
+    {
     }
 
     /// <summary>
@@ -275,6 +287,12 @@ namespace Microsoft.Isa.Interop
         public virtual extern void MoveDown([In] int Index);
     }
 
+    [ComImport, CoClass(typeof(FPCSubnetClass))]
+    [Guid("683F21C1-E75C-4E58-B3BC-5B94C9ABFD3D")]
+    public interface FPCSubnet : IFPCSubnet, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// The source-interface string ends with a double null, which is the list terminator that
     /// attribute expects. Removing it breaks how event sources are resolved.
@@ -360,5 +378,7 @@ namespace Microsoft.Isa.Interop
             MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)
         ]
         public virtual extern void ImportAsNew([In, MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0")] string EncryptionPassword, [In, Optional, DefaultParameterValue(false)] bool CleanCollections, [Optional, DefaultParameterValue(false), In] bool fResetRequiredServices, [Optional, DefaultParameterValue(true), In] bool fReloadConfiguration, [Optional, DefaultParameterValue("0"), Out, MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }

@@ -146,6 +146,12 @@ namespace Microsoft.Isa.Interop {
         void ImportAsNew([In, MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In, Optional, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In, Optional, DefaultParameterValue(false)] bool CleanCollections, [In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [In, Optional, DefaultParameterValue(true)] bool fReloadConfiguration, [Out, Optional, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
     }
 
+    [ComImport, CoClass(typeof(fpcAdapterClass))]
+    [Guid("5353FE91-EBB0-4390-9765-50D0949B1BA2")]
+    public interface fpcAdapter : IFPCAdapter
+    {
+    }
+
     /// <summary>
     /// coclass implementation
     /// </summary>

@@ -9,6 +9,12 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 namespace Microsoft.Isa.Interop
 {
+    [ComImport, CoClass(typeof(FPCUrlCategoriesClass))]
+    [Guid("26AA3CE0-DF3C-4399-B9E4-CD64686F1B62")]
+    public interface FPCUrlCategories : IFPCUrlCategories, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// The Guid is the COM class identifier used to create the category list, so it must not
     /// change. ClassInterfaceType.None means no class interface is generated, so callers reach
@@ -121,11 +127,19 @@ namespace Microsoft.Isa.Interop
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern FPCUrlCategory ItemByID(int CategoryId);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }
 
 namespace Microsoft.Isa.Interop
 {
+    [ComImport, CoClass(typeof(FPCUrlCategoryClass))]
+    [Guid("21FFAFB5-A3AB-4129-8B98-3046A9D8A81F")]
+    public interface FPCUrlCategory : IFPCUrlCategory, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// This is the COM class for a single category. The Guid identifies the class and must stay
     /// fixed. DefaultMember makes Name the default value for late-bound callers. Events come from
@@ -183,12 +197,20 @@ namespace Microsoft.Isa.Interop
         /// </summary>
         [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x75)]
         public virtual extern void ImportAsNew([In][MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In][Optional][MarshalAs(UnmanagedType.BStr), DefaultParameterValue("0")] string EncryptionPassword, [DefaultParameterValue(false), Optional, In] bool CleanCollections, [Optional, In, DefaultParameterValue(false)] bool fResetRequiredServices, [DefaultParameterValue(true), Optional, In] bool fReloadConfiguration, [Optional][MarshalAs(UnmanagedType.BStr), DefaultParameterValue("0"), Out] out string pbstrNewItemKey);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }
 
 
 namespace Microsoft.Isa.Interop
 {
+    [ComImport, CoClass(typeof(FPCUrlFilteringSettingsClass))]
+    [Guid("641B8A38-1D2C-4BD6-99B4-C819F5D5DED1")]
+    public interface FPCUrlFilteringSettings : IFPCUrlFilteringSettings, IFPCPersistSink_Event
+    {
+    }
+
     /// <summary>
     /// This is the COM class for the filtering settings. Unlike the other two classes, it has no
     /// DefaultMember and is not enumerable. The Guid must stay fixed.
@@ -244,5 +266,7 @@ namespace Microsoft.Isa.Interop
         /// </summary>
         [DispId(0x75), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ImportAsNew([MarshalAs(UnmanagedType.IUnknown), In] object pDocument, [In] int OptionalData, [MarshalAs(UnmanagedType.BStr), DefaultParameterValue("0"), Optional, In] string EncryptionPassword, [DefaultParameterValue(false), In, Optional] bool CleanCollections, [DefaultParameterValue(false), In, Optional] bool fResetRequiredServices, [DefaultParameterValue(true), Optional, In] bool fReloadConfiguration, [DefaultParameterValue("0"), Optional, MarshalAs(UnmanagedType.BStr), Out] out string pbstrNewItemKey);
+
+        public virtual extern event IFPCPersistSink_ProgressEventHandler Progress;
     }
 }
