@@ -6,7 +6,7 @@ namespace Microsoft.Isa.Interop.Tests
     using System.Runtime.InteropServices;
     using Xunit;
 
-    public class CoClassTests
+    public class DeclarationTests
     {
         private static readonly Type[] Types = typeof(FPCArray).Assembly.GetTypes();
 
@@ -35,6 +35,25 @@ namespace Microsoft.Isa.Interop.Tests
                          let actual = DispIdOf(map.TargetMethods[i])
                          where expected != null && actual != null && expected != actual
                          select $"{type.Name}.{map.TargetMethods[i].Name}: {actual}, {iface.Name}: {expected}";
+
+            Assert.Empty(broken);
+        }
+
+        [Fact]
+        public void EveryMemberDeclaredAgainKeepsTheDispIdOfTheInterfaceItExtends()
+        {
+            const BindingFlags Declared = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+            var broken = from type in Types
+                         where type.IsInterface
+                         from baseType in type.GetInterfaces()
+                         from method in type.GetMethods(Declared)
+                         from baseMethod in baseType.GetMethods(Declared)
+                         where baseMethod.Name == method.Name
+                               && baseMethod.GetParameters().Select(p => p.ParameterType).SequenceEqual(method.GetParameters().Select(p => p.ParameterType))
+                         let expected = DispIdOf(baseMethod)
+                         let actual = DispIdOf(method)
+                         where expected != null && actual != null && expected != actual
+                         select $"{type.Name}.{method.Name}: {actual}, {baseType.Name}: {expected}";
 
             Assert.Empty(broken);
         }
