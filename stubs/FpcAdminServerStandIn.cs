@@ -89,12 +89,12 @@ namespace FpcStandIn
         {
             string key = KeyOf(getter);
             object value;
-            if (!values.TryGetValue(key, out value))
-            {
-                value = getter.ReturnType.IsInterface ? Create(getter.ReturnType) : DefaultOf(getter.ReturnType);
-                if (getter.ReturnType.IsInterface)
-                    values.Add(key, value);
-            }
+            if (values.TryGetValue(key, out value))
+                return value;
+            if (!getter.ReturnType.IsInterface)
+                return DefaultOf(getter.ReturnType);
+            value = Create(getter.ReturnType);
+            values.Add(key, value);
             return value;
         }
 
