@@ -147,7 +147,7 @@ namespace FpcStandIn
             ParameterInfo[] parameters = method.GetParameters();
             for (int i = 0; i < parameters.Length; i++)
             {
-                if (parameters[i].IsOut)
+                if (parameters[i].IsOut && parameters[i].ParameterType.IsByRef)
                     args[i] = DefaultOf(parameters[i].ParameterType.GetElementType());
             }
             return method.ReturnType.IsInterface ? Create(method.ReturnType) : DefaultOf(method.ReturnType);
