@@ -140,8 +140,6 @@ namespace FpcStandIn
                 case "CanImport":
                     XmlElement element = ((XmlDocument)args[0]).DocumentElement;
                     return element != null && element.Name == ExportElement;
-                case "GetEnumerator":
-                    return new object[0].GetEnumerator();
             }
 
             ParameterInfo[] parameters = method.GetParameters();
