@@ -65,6 +65,22 @@ namespace Microsoft.Isa.Interop {
 		[MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void Refresh();
 
+		[DispId(114)]
+		string PersistentName {
+			[DispId(114)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+		}
+
+		[DispId(105)]
+		FPCVendorParametersSets VendorParametersSets {
+			[DispId(105)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+		}
+
 		/// <summary>
 		/// Restricted, so scripting clients cannot call it. The event handle is passed as a 32-bit
 		/// unsigned value, and its width must match the native declaration for the call to marshal
