@@ -32,6 +32,7 @@ namespace Microsoft.Isa.Interop {
         /// late binding. The password comes back as a managed string.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetClearTextPassword();
     }

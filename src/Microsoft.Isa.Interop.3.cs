@@ -97,6 +97,7 @@ namespace Microsoft.Isa.Interop
     public interface IFPCCredentialsInternal
     {
         // method BSTR GetClearTextPassword()
+        [PreserveSig]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetClearTextPassword();
     }

@@ -89,12 +89,8 @@ namespace Microsoft.Isa.Interop
         FPCRefs SpecialComputerSets { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(4)]
         bool Enabled { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] set; }
-        /// <summary>
-        /// The setter comes before the getter here; both share DISPID 5, so the order does not
-        /// affect dispatch.
-        /// </summary>
         [DispId(5)]
-        int RulePerSecondLimit { [param: In] [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] set; [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        int RulePerSecondLimit { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>

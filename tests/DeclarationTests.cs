@@ -58,6 +58,19 @@ namespace Microsoft.Isa.Interop.Tests
             Assert.Empty(broken);
         }
 
+        [Fact]
+        public void EveryInterfacePropertyDeclaresItsGetterBeforeItsSetter()
+        {
+            var broken = from type in Types
+                         where type.IsInterface
+                         from property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                         where property.GetMethod != null && property.SetMethod != null
+                               && property.SetMethod.MetadataToken < property.GetMethod.MetadataToken
+                         select $"{type.Name}.{property.Name}";
+
+            Assert.Empty(broken);
+        }
+
         /// <summary>
         /// An accessor takes the DispId of its property where it declares none of its own.
         /// </summary>
