@@ -14,15 +14,6 @@ namespace Microsoft.Isa.Interop
 	{
 		[DispId(100), MethodImpl(MethodImplOptions.InternalCall)]
 		new void Refresh();
-		/// <summary>
-		/// Count is the bound for Item; indexing outside it is left to the server to reject.
-		/// </summary>
-		[DispId(104)]
-		int Count
-		{
-			[DispId(104), MethodImpl(MethodImplOptions.InternalCall)]
-			get;
-		}
 		[DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		new FPCCertificate Item(int Index);
@@ -32,5 +23,14 @@ namespace Microsoft.Isa.Interop
 		[DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
+		/// <summary>
+		/// Count is the bound for Item; indexing outside it is left to the server to reject.
+		/// </summary>
+		[DispId(104)]
+		int Count
+		{
+			[DispId(104), MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 	}
 }

@@ -10,6 +10,13 @@ namespace Microsoft.Isa.Interop
 	[TypeLibType(4288), ComImport, Guid("CA8EE73F-4F45-4B33-A699-81C9C268ACFD")]
 	public interface IFPCClientAutoScript2 : IFPCClientAutoScript
 	{
+		[DispId(100), MethodImpl(MethodImplOptions.InternalCall)]
+		new void Refresh();
+		/// <summary>
+		/// Same defaults as the base Save: no service reset, configuration reloaded.
+		/// </summary>
+		[DispId(101), MethodImpl(MethodImplOptions.InternalCall)]
+		new void Save([In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [In, Optional, DefaultParameterValue(true)] bool fReloadConfiguration);
 		[DispId(1)]
 		FPCPublicNames DirectAddressDestinations
 		{
@@ -52,12 +59,5 @@ namespace Microsoft.Isa.Interop
 			[param: In]
 			set;
 		}
-		[DispId(100), MethodImpl(MethodImplOptions.InternalCall)]
-		new void Refresh();
-		/// <summary>
-		/// Same defaults as the base Save: no service reset, configuration reloaded.
-		/// </summary>
-		[DispId(101), MethodImpl(MethodImplOptions.InternalCall)]
-		new void Save([In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [In, Optional, DefaultParameterValue(true)] bool fReloadConfiguration);
 	}
 }

@@ -71,6 +71,20 @@ namespace Microsoft.Isa.Interop.Tests
             Assert.Empty(broken);
         }
 
+        [Fact]
+        public void AVersionedInterfaceKeepsTheSlotsOfTheMembersItInherits()
+        {
+            var broken = from type in new[] { typeof(IFPCClientAutoScript2), typeof(IFPCCertificates2) }
+                         from baseType in type.GetInterfaces()
+                         where baseType.Namespace == type.Namespace
+                         from baseMethod in baseType.GetMethods()
+                         let method = type.GetMethod(baseMethod.Name, baseMethod.GetParameters().Select(p => p.ParameterType).ToArray())
+                         where Marshal.GetComSlotForMethodInfo(method) != Marshal.GetComSlotForMethodInfo(baseMethod)
+                         select $"{type.Name}.{method.Name}: {Marshal.GetComSlotForMethodInfo(method)}, {baseType.Name}: {Marshal.GetComSlotForMethodInfo(baseMethod)}";
+
+            Assert.Empty(broken);
+        }
+
         /// <summary>
         /// An accessor takes the DispId of its property where it declares none of its own.
         /// </summary>
