@@ -79,8 +79,10 @@ namespace Microsoft.Isa.Interop.Tests
                          where baseType.Namespace == type.Namespace
                          from baseMethod in baseType.GetMethods()
                          let method = type.GetMethod(baseMethod.Name, baseMethod.GetParameters().Select(p => p.ParameterType).ToArray())
-                         where Marshal.GetComSlotForMethodInfo(method) != Marshal.GetComSlotForMethodInfo(baseMethod)
-                         select $"{type.Name}.{method.Name}: {Marshal.GetComSlotForMethodInfo(method)}, {baseType.Name}: {Marshal.GetComSlotForMethodInfo(baseMethod)}";
+                         let expected = Marshal.GetComSlotForMethodInfo(baseMethod)
+                         let actual = Marshal.GetComSlotForMethodInfo(method)
+                         where expected != actual
+                         select $"{type.Name}.{method.Name}: {actual}, {baseType.Name}: {expected}";
 
             Assert.Empty(broken);
         }
